@@ -63,6 +63,7 @@ namespace Kolory {
             Controls.Add(panel1);
             Name = "Form1";
             Text = "Form1";
+            KeyPreview = true;
             KeyPress += new KeyPressEventHandler(Form1_KeyPress);
             ResumeLayout(false);
         }
