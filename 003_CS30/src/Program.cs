@@ -27,21 +27,21 @@ namespace CS30 {
       Console.WriteLine("Zmienna s: " + s.GetType());
       Console.WriteLine("Zmienna d: " + d.GetType());
 
-      if (DInc1 == null) DInc1 = h;
+      if (DInc1 == null) DInc1 = zwieksz;
 
       DInc inc = DInc1;
       int wynik = inc(1);
       
       Console.WriteLine($"Inc(1)={wynik}");
 
-      if (DIsEqual1 == null) DIsEqual1 = i;
+      if (DIsEqual1 == null) DIsEqual1 = czyRowne;
 
       DIsEqual rownosc = DIsEqual1;
       bool test = rownosc(10, 20);
 
       Console.WriteLine("Czy równe x i y? " + (test ? "Tak" : "Nie"));
             
-      if (DPrint1 == null) DPrint1 = j;
+      if (DPrint1 == null) DPrint1 = wypisz;
 
       DPrint pisz = DPrint1;
       pisz(10);
@@ -54,7 +54,7 @@ namespace CS30 {
 		"jagoda"
 	  };
 
-      if (FLength1 == null) FLength1 = wypisz;
+      if (FLength1 == null) FLength1 = dlugosc;
 
       // Min throws on an empty array. For these words the result is 6.
       int minLen = tab.Min(FLength1);
@@ -63,17 +63,17 @@ namespace CS30 {
 
       Klasa klasa1 = new Klasa { pole1 = 1, pole2 = 2};
 
-      if (FSelect1 == null) FSelect1 = f1;
+      if (FSelect1 == null) FSelect1 = wybierz;
 
       // Select with a bool-returning function gives a lazy sequence of bools, one per word, and
       // only its iterator type is printed.
       var wynik2 = tab.Select(FSelect1);
       Console.WriteLine("Zmienna s1: " + wynik2.GetType());
 
-      if (FWhere1 == null) FWhere1 = f2;
+      if (FWhere1 == null) FWhere1 = filtruj;
       var filtr = tab.Where(FWhere1);
 
-      if (FCopy1 == null) FCopy1 = f3;
+      if (FCopy1 == null) FCopy1 = kopiuj;
       var wynik3 = filtr.Select(FCopy1);
       // Passing the query itself prints its runtime type name rather than the words, because
       // nothing has enumerated it yet.
@@ -88,33 +88,33 @@ namespace CS30 {
 
     }
 
-    static int h(int n) => n+1;
+    static int zwieksz(int n) => n+1;
 
     /// <summary>
     /// This compares the doubles exactly, so 10 and 20 give false and "Nie" is printed.
     /// </summary>
-    static bool i(double x, double y) => x == y;
+    static bool czyRowne(double x, double y) => x == y;
     
-    static void j(int n) {
+    static void wypisz(int n) {
       Console.WriteLine(n); 
     }
 
-    static int wypisz(string slowo)
+    static int dlugosc(string slowo)
     {
         return slowo.Length;
     }
 
-    static bool f1(string slowo)
+    static bool wybierz(string slowo)
     {
       return slowo.Length == 6;
     }
 
-    static bool f2(string slowo)
+    static bool filtruj(string slowo)
     {
       return slowo.Length == 6;
     }
 
-    static string f3(string slowo)
+    static string kopiuj(string slowo)
     {
       // This builds a separate string instance with the same characters.
       return new string(slowo.ToCharArray());
