@@ -10,13 +10,13 @@ namespace CS30 {
     
     delegate void   DPrint  (int    n);
 
-    private static DInc DInc1;
-    private static DIsEqual DIsEqual1;
-    private static DPrint DPrint1;
-    private static Func<string, int> FLength1;
-    private static Func<string, bool> FSelect1;
-    private static Func<string, bool> FWhere1;
-    private static Func<string, string> FCopy1;
+    private static DInc DInc1 = zwieksz;
+    private static DIsEqual DIsEqual1 = czyRowne;
+    private static DPrint DPrint1 = wypisz;
+    private static Func<string, int> FLength1 = dlugosc;
+    private static Func<string, bool> FSelect1 = wybierz;
+    private static Func<string, bool> FWhere1 = filtruj;
+    private static Func<string, string> FCopy1 = kopiuj;
 
     static void Main(string[] args) {
         
@@ -27,22 +27,16 @@ namespace CS30 {
       Console.WriteLine("Zmienna s: " + s.GetType());
       Console.WriteLine("Zmienna d: " + d.GetType());
 
-      if (DInc1 == null) DInc1 = zwieksz;
-
       DInc inc = DInc1;
       int wynik = inc(1);
       
       Console.WriteLine($"Inc(1)={wynik}");
-
-      if (DIsEqual1 == null) DIsEqual1 = czyRowne;
 
       DIsEqual rownosc = DIsEqual1;
       bool test = rownosc(10, 20);
 
       Console.WriteLine("Czy równe x i y? " + (test ? "Tak" : "Nie"));
             
-      if (DPrint1 == null) DPrint1 = wypisz;
-
       DPrint pisz = DPrint1;
       pisz(10);
 
@@ -54,8 +48,6 @@ namespace CS30 {
 		"jagoda"
 	  };
 
-      if (FLength1 == null) FLength1 = dlugosc;
-
       // Min throws on an empty array. For these words the result is 6.
       int minLen = tab.Min(FLength1);
       
@@ -63,17 +55,13 @@ namespace CS30 {
 
       Klasa klasa1 = new Klasa { pole1 = 1, pole2 = 2};
 
-      if (FSelect1 == null) FSelect1 = wybierz;
-
       // Select with a bool-returning function gives a lazy sequence of bools, one per word, and
       // only its iterator type is printed.
       var wynik2 = tab.Select(FSelect1);
       Console.WriteLine("Zmienna s1: " + wynik2.GetType());
 
-      if (FWhere1 == null) FWhere1 = filtruj;
       var filtr = tab.Where(FWhere1);
 
-      if (FCopy1 == null) FCopy1 = kopiuj;
       var wynik3 = filtr.Select(FCopy1);
       // Passing the query itself prints its runtime type name rather than the words, because
       // nothing has enumerated it yet.
