@@ -89,8 +89,7 @@ namespace Kolory {
         }
 
         private void Form1_KeyPress(object sender, KeyPressEventArgs e) {
-            // 27 is the Escape character.
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
                 Close();
         }
     }
