@@ -36,7 +36,7 @@ namespace Kolory {
                 suwak.Focus();
                 Nacisnij(suwak, 'a');
                 Assert.False(form.IsDisposed);
-                Nacisnij(suwak, (char)27);
+                Nacisnij(suwak, (char)Keys.Escape);
                 Assert.True(form.IsDisposed);
             }
         }
